@@ -1,0 +1,241 @@
+using GAEB_DA_XML_3_1;
+using HtmlAgilityPack;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+namespace valmetra.Import.GAEB
+{
+    /// <summary>
+    /// Converts GAEB DA XML 3.1 files whose VersDate is not 2009-12. Only the first GAEB element
+    /// and the first Award are read.
+    /// </summary>
+    public static class Gaeb31Helper
+    {
+        public static GaebDocument ConvertGaeb31ToGaebx83Doc(string content)
+        {
+            // Erstelle GaebCategory-Liste bevor loop des AW10
+            var returnList = new List<GaebCategory>();
+
+            // Erstelle Document mit Hilfe des GAEB_DA_XML_3_1 Package
+            GAEB_DA_XML_3_12 doc;
+
+            try
+            {
+                // Library load errors become InvalidDataException so callers see one exception
+                // type for unreadable input.
+                doc = GAEB_DA_XML_3_12.LoadFromString(content);
+            }
+            catch (Exception)
+            {
+                throw new InvalidDataException();
+            }
+
+            // Gehe durch den AW10 Block
+            foreach (tgBoQ tgBoQ in doc.GAEB.First.Award.First.BoQ)
+            {
+                // Top-level categories start with an empty prefix, so their numbers have no
+                // leading dot.
+                ParseGaeb312009BoQCtgy(tgBoQ.BoQBody.First, returnList, string.Empty);
+            }
+
+            // Sub-categories are added before their parents, so this sort restores position order.
+            // It is a string sort and relies on every part being zero-padded, for example "02"
+            // before "10".
+            return new GaebDocument()
+            {
+                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo).ToArray()
+            };
+        }
+
+        /// <summary>
+        /// Flattens nested categories into returnList. existingPosNo is the parent number with a
+        /// trailing dot.
+        /// </summary>
+        private static void ParseGaeb312009BoQCtgy(tgBoQBody tgBoQ, List<GaebCategory> returnList, string existingPosNo)
+        {
+            foreach (tgBoQCtgy boqCtgy in tgBoQ.BoQCtgy)
+            {
+                var headerStringBuilder = new StringBuilder();
+                var htmlHeaderDoc = new HtmlDocument();
+                // Label text may contain HTML markup, which HtmlFormatHelper turns into plain
+                // text.
+                htmlHeaderDoc.LoadHtml(boqCtgy.LblTx.First.Node.InnerXml);
+                HtmlFormatHelper.ConvertContentTo(htmlHeaderDoc.DocumentNode, headerStringBuilder);
+
+                // Erstelle Kategorie
+                var createdGaebx83 = new GaebCategory()
+                {
+                    Header = headerStringBuilder.ToString(),
+                    PosNo = existingPosNo + $"{Convert.ToInt32(boqCtgy.RNoPart.Value):00}"
+                };
+
+                if (boqCtgy.BoQBody.Exists)
+                {
+                    // The recursion runs before the Add below, so children end up ahead of their
+                    // parent until the final sort.
+                    ParseGaeb312009BoQCtgy(boqCtgy.BoQBody.First, returnList, createdGaebx83.PosNo + ".");
+                }
+
+                var createdItems = new List<Gaebx38Item>();
+                var boqBody = boqCtgy.BoQBody.First;
+
+                if (boqBody.Itemlist.Exists)
+                {
+                    // Item numbers extend the category number, for example "02." plus "04" gives
+                    // "02.04".
+                    ParseGaeb312009BoQBody(boqBody, createdItems, createdGaebx83.PosNo + ".");
+                }
+
+                createdGaebx83.Gaebx38Items = createdItems.ToArray();
+
+                returnList.Add(createdGaebx83);
+            }
+        }
+
+        /// <summary>
+        /// Remarks are appended before items, so the original interleaving of the two is not kept.
+        /// </summary>
+        private static void ParseGaeb312009BoQBody(tgBoQBody tgBoQBody, List<Gaebx38Item> createdItems,
+            string existingPosNo)
+        {
+            var itemList = tgBoQBody.Itemlist.First;
+
+            foreach (var tgRemark in itemList.Remark)
+            {
+                createdItems.Add(CreateGaebx83ItemFromGaeb312009Remark(tgRemark));
+            }
+
+            foreach (var tgItem in itemList.Item)
+            {
+                createdItems.Add(CreateGaebx83ItemFromGaeb312009Item(tgItem, existingPosNo));
+            }
+        }
+
+        private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Item(tgItem tgItem, string existingPosNo)
+        {
+            var description = tgItem.Description.First.CompleteText.First;
+            var htmlDescriptionHtmlDoc = new HtmlDocument();
+            var detailTextExists = false;
+            var outlineTextExists = false;
+
+            // A failing Exists check counts as "no long text", so the item is still imported with
+            // an empty Text.
+            try
+            {
+                detailTextExists = description.DetailTxt.Exists;
+            }
+            catch (Exception)
+            {
+                detailTextExists = false;
+            }
+
+            try
+            {
+                outlineTextExists = description.OutlineText.Exists;
+            }
+            catch (Exception)
+            {
+                outlineTextExists = false;
+            }
+
+            var longTextResultString = string.Empty;
+            var shortTextResultString = string.Empty;
+
+            if (detailTextExists)
+            {
+                var longTextStringBuilder = new StringBuilder();
+                // The same HtmlDocument is reused for the short text. Each result is taken from
+                // its own builder before the next load.
+                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                longTextResultString = longTextStringBuilder.ToString();
+            }
+
+            if (outlineTextExists)
+            {
+                var outlineTextExistsStringBuilder = new StringBuilder();
+                htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
+                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+            }
+
+            var returnValue = new Gaebx38Item()
+            {
+                Type = "Item",
+                Einheit = tgItem.QU.First.Value,
+                Qty = tgItem.Qty.Exists ? tgItem.Qty.First.Value : decimal.Zero,
+                PosNo = existingPosNo + $"{Convert.ToInt32(tgItem.RNoPart.Value):00}",
+                Text = longTextResultString,
+                Shorttext = shortTextResultString
+            };
+
+            // OrderId stays null when the ID contains no digits.
+            if (!string.IsNullOrWhiteSpace(tgItem.ID.Value.GetNumbers())) returnValue.OrderId = tgItem.ID.Value.GetNumbers();
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Remarks carry only texts and OrderId. PosNo, Qty and Einheit keep their defaults.
+        /// </summary>
+        private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Remark(tgRemark tgRemark)
+        {
+            var description = tgRemark.Description.First.CompleteText.First;
+            var htmlDescriptionHtmlDoc = new HtmlDocument();
+
+            var detailTextExists = false;
+            var outlineTextExists = false;
+
+            try
+            {
+                detailTextExists = description.DetailTxt.Exists;
+            }
+            catch (Exception)
+            {
+                detailTextExists = false;
+            }
+
+            try
+            {
+                outlineTextExists = description.OutlineText.Exists;
+            }
+            catch (Exception)
+            {
+                outlineTextExists = false;
+            }
+
+            var longTextResultString = string.Empty;
+            var shortTextResultString = string.Empty;
+
+            if (detailTextExists)
+            {
+                var longTextStringBuilder = new StringBuilder();
+                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                longTextResultString = longTextStringBuilder.ToString();
+            }
+
+            if (outlineTextExists)
+            {
+                var outlineTextExistsStringBuilder = new StringBuilder();
+                htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
+                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+            }
+
+            var returnValue = new Gaebx38Item()
+            {
+                Type = "Remark",
+                Text = longTextResultString,
+                Shorttext = shortTextResultString
+            };
+
+            if (!string.IsNullOrWhiteSpace(tgRemark.ID.Value.GetNumbers())) returnValue.OrderId = tgRemark.ID.Value.GetNumbers();
+
+            return returnValue;
+        }
+    }
+}
