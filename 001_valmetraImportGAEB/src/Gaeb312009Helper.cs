@@ -164,7 +164,7 @@ namespace valmetra.Import.GAEB
                 Einheit = tgItem.QU.First.Value,
                 Qty = tgItem.Qty.Exists ? tgItem.Qty.First.Value : decimal.Zero,
                 PosNo = existingPosNo + $"{Convert.ToInt32(tgItem.RNoPart.Value):00}",
-                Text = longTextResultString.Replace("\r\n\r\n", "\r\n"),
+                Text = longTextResultString.Replace(Environment.NewLine + Environment.NewLine, Environment.NewLine),
                 Shorttext = shortTextResultString
             };
 

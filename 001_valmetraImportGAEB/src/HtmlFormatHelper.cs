@@ -20,7 +20,7 @@ namespace valmetra.Import.GAEB
 
             // Split always yields at least one entry, so lines[0] exists. Because every line is
             // re-added with AppendLine, the last entry is blank.
-            var lines = builder.ToString().Split(new[] { "\r\n" }, StringSplitOptions.None).ToList();
+            var lines = builder.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None).ToList();
             // An empty builder ends up empty again.
             if (string.IsNullOrWhiteSpace(lines[0]))
                 lines.RemoveAt(0);
