@@ -37,11 +37,11 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 					this.owner = owner;
 					this.info = info;
 				}
-				public GAEBType First {
+				public tgGAEB First {
 					get {
 						// A document element in another namespace is no GAEB element: the wrapper
 						// then holds a null node.
-						return new GAEBType(owner.GetElementFirst(info));
+						return new tgGAEB(owner.GetElementFirst(info));
 					}
 				}
 			}

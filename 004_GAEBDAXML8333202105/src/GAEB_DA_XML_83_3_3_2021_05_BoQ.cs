@@ -2,30 +2,30 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 	using System.Xml;
 
 	/// <summary>
-	/// Anonymous complex type of the document element GAEB.
+	/// Complex type tgGAEB of the document element GAEB.
 	/// </summary>
-	public class GAEBType : Altova.Xml.ElementType {
+	public class tgGAEB : Altova.Xml.ElementType {
 		#region Elements
-		public GAEBType.MemberElement_Award Award;
+		public tgGAEB.MemberElement_Award Award;
 		#endregion // Elements
 		public static new Altova.Xml.Meta.ComplexType StaticInfo {
 			get {
-				return new Altova.Xml.Meta.ComplexType(GAEB_DA_XML_83_3_3_2021_05_TypeInfo.binder.Types[GAEB_DA_XML_83_3_3_2021_05_TypeInfo._altova_ti_altova_GAEBType]);
+				return new Altova.Xml.Meta.ComplexType(GAEB_DA_XML_83_3_3_2021_05_TypeInfo.binder.Types[GAEB_DA_XML_83_3_3_2021_05_TypeInfo._altova_ti_altova_tgGAEB]);
 			}
 		}
 
-		public GAEBType(XmlNode init) : base(init)
+		public tgGAEB(XmlNode init) : base(init)
 		{
 			instantiateMembers();
 		}
 		private void instantiateMembers() {
 			#region Element Initialization
-			Award = new GAEBType.MemberElement_Award(this, GAEB_DA_XML_83_3_3_2021_05_TypeInfo.binder.Members[GAEB_DA_XML_83_3_3_2021_05_TypeInfo._altova_mi_altova_GAEBType_altova_Award]);
+			Award = new tgGAEB.MemberElement_Award(this, GAEB_DA_XML_83_3_3_2021_05_TypeInfo.binder.Members[GAEB_DA_XML_83_3_3_2021_05_TypeInfo._altova_mi_altova_tgGAEB_altova_Award]);
 			#endregion // Element Initialization
 		}
 
 			/// <summary>
-			/// Wrapper class for elements GAEB/Award of type tgAward.
+			/// Wrapper class for elements tgGAEB/Award of type tgAward.
 			/// </summary>
 			public class MemberElement_Award {
 				private Altova.Xml.TypeBase owner;
@@ -961,6 +961,13 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				Altova.TypeInfo.MemberInfo i = GAEB_DA_XML_83_3_3_2021_05_TypeInfo.binder.Members[GAEB_DA_XML_83_3_3_2021_05_TypeInfo._altova_mi_altova_tgNormalizedString4Type_altova_unnamed];
 				return Altova.Xml.XmlTreeOperations.CastToString(Node, i);
 			}
+		}
+
+		/// <summary>
+		/// The text of the element; empty where the element is missing.
+		/// </summary>
+		public override string ToString() {
+			return Value ?? string.Empty;
 		}
 	}
 }

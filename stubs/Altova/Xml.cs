@@ -201,7 +201,7 @@ namespace Altova.Xml
 				for (int n = 1; prefix.Length == 0; n++)
 					if (root.GetNamespaceOfPrefix("n" + n).Length == 0)
 						prefix = "n" + n;
-				root.SetAttribute("xmlns:" + prefix, "http://www.w3.org/2000/xmlns/", value.Namespace);
+				root.SetAttribute("xmlns:" + prefix, value.Namespace);
 			}
 			XmlAttribute attribute = element.OwnerDocument.CreateAttribute(qualifiedName, namespaceURI);
 			attribute.Value = prefix + ":" + value.Name;

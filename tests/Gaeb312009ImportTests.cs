@@ -1,0 +1,65 @@
+using System;
+using Xunit;
+
+namespace valmetra.Import.GAEB.Tests
+{
+    public class Gaeb312009ImportTests
+    {
+        private static readonly string NL = Environment.NewLine;
+
+        // A 3.1 bill of 2009-12: category 01 holding category 01.02 with the given item list.
+        private static string Gaeb(string itemlist)
+        {
+            return "<GAEB xmlns=\"http://www.gaeb.de/GAEB_DA_XML/DA83/3.1\">" +
+                "<GAEBInfo><Version>3.1</Version><VersDate>2009-12</VersDate></GAEBInfo><Award><BoQ><BoQBody>" +
+                "<BoQCtgy ID=\"C1\" RNoPart=\"1\"><LblTx><p><span>Rohbau</span></p></LblTx><BoQBody>" +
+                "<BoQCtgy ID=\"C2\" RNoPart=\"2\"><LblTx><p>Erdarbeiten</p></LblTx><BoQBody><Itemlist>" + itemlist +
+                "</Itemlist></BoQBody></BoQCtgy></BoQBody></BoQCtgy></BoQBody></BoQ></Award></GAEB>";
+        }
+
+        private static string Texts(string detail, string outline)
+        {
+            return "<Description><CompleteText><DetailTxt><Text>" + detail + "</Text></DetailTxt>" +
+                "<OutlineText><OutlTxt>" + outline + "</OutlTxt></OutlineText></CompleteText></Description>";
+        }
+
+        [Fact]
+        public void ReadsCategoriesItemsAndRemark()
+        {
+            var document = GaebHelper.ConvertGaebToGaebx83Doc(Gaeb(
+                "<Item ID=\"I_10\" RNoPart=\"1\"><Qty>12.500</Qty><QU>m3</QU>" +
+                Texts("<p>Boden lösen</p><p><b>und laden</b></p>", "<TextOutlTxt><p>Boden lösen</p></TextOutlTxt>") + "</Item>" +
+                "<Remark ID=\"R_7\">" + Texts("<p>Hinweis</p>", "<TextOutlTxt><span>Hinweis</span></TextOutlTxt>") + "</Remark>" +
+                "<Item ID=\"I_11\" RNoPart=\"2\"><Qty>3</Qty><QU>St</QU>" +
+                Texts("<div>Schacht</div>", "<TextOutlTxt><p>Schacht</p></TextOutlTxt>") + "</Item>"));
+
+            Assert.Equal(new[] { "01", "01.02" }, Array.ConvertAll(document.Categories, c => c.PosNo));
+            Assert.Equal("Rohbau" + NL + NL, document.Categories[0].Header);
+            Assert.Empty(document.Categories[0].Gaebx38Items);
+            Assert.Equal("Erdarbeiten" + NL + NL, document.Categories[1].Header);
+
+            var items = document.Categories[1].Gaebx38Items;
+            Assert.Equal(3, items.Length);
+            Assert.Equal(("Remark", (string)null, 0m, (string)null, "7"), (items[0].Type, items[0].PosNo, items[0].Qty, items[0].Einheit, items[0].OrderId));
+            Assert.Equal(("Hinweis" + NL + NL, "Hinweis" + NL + NL), (items[0].Shorttext, items[0].Text));
+            Assert.Equal(("Item", "01.02.01", 12.5m, "m3", "10"), (items[1].Type, items[1].PosNo, items[1].Qty, items[1].Einheit, items[1].OrderId));
+            Assert.Equal(("Boden lösen" + NL + NL, "Boden lösen" + NL + "und laden" + NL), (items[1].Shorttext, items[1].Text));
+            Assert.Equal(("Item", "01.02.02", 3m, "St", "11"), (items[2].Type, items[2].PosNo, items[2].Qty, items[2].Einheit, items[2].OrderId));
+            Assert.Equal(("Schacht" + NL + NL, "Schacht" + NL), (items[2].Shorttext, items[2].Text));
+        }
+
+        [Fact]
+        public void RemarkWithoutTextNodesGetsEmptyTexts()
+        {
+            // The 3.3 converter fails on a remark whose DetailTxt has no Text; this one checks the
+            // node and leaves the text empty, and the same for an OutlineText without OutlTxt.
+            var document = GaebHelper.ConvertGaebToGaebx83Doc(Gaeb(
+                "<Remark ID=\"R_1\"><Description><CompleteText><DetailTxt/><OutlineText><OutlTxt><TextOutlTxt><p>Hinweis</p></TextOutlTxt></OutlTxt></OutlineText></CompleteText></Description></Remark>" +
+                "<Remark ID=\"R_2\"><Description><CompleteText><DetailTxt><Text><p>Hinweis</p></Text></DetailTxt><OutlineText/></CompleteText></Description></Remark>"));
+
+            var remarks = document.Categories[1].Gaebx38Items;
+            Assert.Equal((string.Empty, "Hinweis" + NL + NL, "1"), (remarks[0].Text, remarks[0].Shorttext, remarks[0].OrderId));
+            Assert.Equal(("Hinweis" + NL + NL, string.Empty, "2"), (remarks[1].Text, remarks[1].Shorttext, remarks[1].OrderId));
+        }
+    }
+}
