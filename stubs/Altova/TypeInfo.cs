@@ -81,7 +81,5 @@ namespace Altova.TypeInfo
 			DataType = dataType;
 			IsAttribute = isAttribute;
 		}
-
-		public bool IsElement { get { return !IsAttribute && LocalName.Length > 0; } }
 	}
 }

@@ -41,10 +41,5 @@ namespace Altova.Types
 					return Value.ToString("yyyy-MM-dd'T'HH:mm:ss.FFFFFFFK", CultureInfo.InvariantCulture);
 			}
 		}
-
-		public override string ToString()
-		{
-			return ToString("xs:dateTime");
-		}
 	}
 }
