@@ -26,12 +26,17 @@ namespace valmetra.Import.GAEB.Tests
                 "<Item ID=\"I_12\" RNoPart=\"2\"><Qty>12.5</Qty><QU>m3</QU>" + Texts("<p>Boden</p><p/><p>lösen</p>", "<span>Boden lösen</span>") + "</Item>" +
                 "<Item ID=\"I_13\" RNoPart=\"3\"><QU>psch</QU>" + Texts("<p>Pauschal</p>", "<p>Pauschal</p>") + "</Item>" +
                 "<Remark ID=\"R_5\">" + Texts("<p>Hinweis</p>", "<span>Bitte beachten</span>") + "</Remark>" +
-                "</Itemlist></BoQBody></BoQCtgy></BoQBody></BoQCtgy></BoQBody></BoQ></Award></GAEB>";
+                "</Itemlist></BoQBody></BoQCtgy></BoQBody></BoQCtgy>" +
+                // A position part that is no number is kept; a DetailTxt without Text leaves the text empty.
+                "<BoQCtgy ID=\"C3\" RNoPart=\"A\"><LblTx><p>Anhang</p></LblTx><BoQBody><Itemlist>" +
+                "<Remark ID=\"R_6\"><Description><CompleteText><DetailTxt/></CompleteText></Description></Remark>" +
+                "<Item ID=\"I_30\" RNoPart=\"B\"><QU>m</QU><Description><CompleteText><DetailTxt/></CompleteText></Description></Item>" +
+                "</Itemlist></BoQBody></BoQCtgy></BoQBody></BoQ></Award></GAEB>";
 
             var document = GaebHelper.ConvertGaebToGaebx83Doc(xml);
 
-            Assert.Equal(new[] { "01", "01.01", "02" }, Array.ConvertAll(document.Categories, c => c.PosNo));
-            Assert.Equal(new[] { "Rohbau" + NL + NL, "Erd- & Aushub" + NL + NL, "Ausbau" + NL + NL }, Array.ConvertAll(document.Categories, c => c.Header));
+            Assert.Equal(new[] { "01", "01.01", "02", "A" }, Array.ConvertAll(document.Categories, c => c.PosNo));
+            Assert.Equal(new[] { "Rohbau" + NL + NL, "Erd- & Aushub" + NL + NL, "Ausbau" + NL + NL, "Anhang" + NL + NL }, Array.ConvertAll(document.Categories, c => c.Header));
             Assert.Empty(document.Categories[0].Gaebx38Items);
 
             var items = document.Categories[1].Gaebx38Items;
@@ -44,6 +49,10 @@ namespace valmetra.Import.GAEB.Tests
 
             var other = document.Categories[2].Gaebx38Items;
             Assert.Equal(("Item", "02.01", 3m, "St", "20", "Tür" + NL + NL), (other[0].Type, other[0].PosNo, other[0].Qty, other[0].Einheit, other[0].OrderId, other[0].Text));
+
+            var lettered = document.Categories[3].Gaebx38Items;
+            Assert.Equal(("Remark", string.Empty, "6"), (lettered[0].Type, lettered[0].Text, lettered[0].OrderId));
+            Assert.Equal(("Item", "A.B", string.Empty, "30"), (lettered[1].Type, lettered[1].PosNo, lettered[1].Text, lettered[1].OrderId));
         }
     }
 }

@@ -10,13 +10,13 @@ namespace valmetra.Import.GAEB.Tests
     {
         private static readonly string NL = Environment.NewLine;
 
-        // A bill: category 01 holding category 01.02 with the given item list.
-        private static string Gaeb(string ns, string version, string versDate, string itemlist)
+        // A bill: category 01 holding category 01.02 (or 01.RNoPart) with the given item list.
+        private static string Gaeb(string ns, string version, string versDate, string itemlist, string rNoPart = "2")
         {
             return "<GAEB xmlns=\"" + ns + "\">" +
                 "<GAEBInfo><Version>" + version + "</Version><VersDate>" + versDate + "</VersDate></GAEBInfo><Award><BoQ><BoQBody>" +
                 "<BoQCtgy ID=\"C1\" RNoPart=\"1\"><LblTx><p><span>Rohbau</span></p></LblTx><BoQBody>" +
-                "<BoQCtgy ID=\"C2\" RNoPart=\"2\"><LblTx><p>Erdarbeiten</p></LblTx><BoQBody><Itemlist>" + itemlist +
+                "<BoQCtgy ID=\"C2\" RNoPart=\"" + rNoPart + "\"><LblTx><p>Erdarbeiten</p></LblTx><BoQBody><Itemlist>" + itemlist +
                 "</Itemlist></BoQBody></BoQCtgy></BoQBody></BoQCtgy></BoQBody></BoQ></Award></GAEB>";
         }
 
@@ -72,12 +72,30 @@ namespace valmetra.Import.GAEB.Tests
             Assert.Equal("Teil 1" + NL + NL + "Teil 2" + NL + NL, document.Categories[1].Gaebx38Items[0].Shorttext);
         }
 
+        [Theory]
+        [InlineData("http://www.gaeb.de/GAEB_DA_XML/200407", "3.0", "2004-07")]
+        [InlineData("http://www.gaeb.de/GAEB_DA_XML/DA31/3.1", "3.1", "2007-10")]
+        [InlineData("http://www.gaeb.de/GAEB_DA_XML/DA83/3.1", "3.1", "2009-12")]
+        [InlineData("http://www.gaeb.de/GAEB_DA_XML/DA83/3.2", "3.2", "2013-10")]
+        public void KeepsLetteredPositionPartsAndEmptyDetailTexts(string ns, string version, string versDate)
+        {
+            // A position part that is no number is kept as it is; a DetailTxt without Text leaves
+            // the text empty.
+            var document = GaebHelper.ConvertGaebToGaebx83Doc(Gaeb(ns, version, versDate,
+                "<Remark ID=\"R_1\"><Description><CompleteText><DetailTxt/></CompleteText></Description></Remark>" +
+                "<Item ID=\"I_2\" RNoPart=\"A\"><QU>m</QU><Description><CompleteText><DetailTxt/></CompleteText></Description></Item>", "B"));
+
+            Assert.Equal(new[] { "01", "01.B" }, Array.ConvertAll(document.Categories, c => c.PosNo));
+            var items = document.Categories[1].Gaebx38Items;
+            Assert.Equal(("Remark", string.Empty, "1"), (items[0].Type, items[0].Text, items[0].OrderId));
+            Assert.Equal(("Item", "01.B.A", string.Empty, "2"), (items[1].Type, items[1].PosNo, items[1].Text, items[1].OrderId));
+        }
+
         [Fact]
         public void RemarkWithoutTextNodesGetsEmptyTextsIn312009()
         {
-            // The 3.3 converter fails on a remark whose DetailTxt has no Text; the 3.1 converter of
-            // 2009-12 checks the node and leaves the text empty, and the same for an OutlineText
-            // without OutlTxt.
+            // The 3.1 converter of 2009-12 checks a remark's text nodes: a DetailTxt without Text
+            // and an OutlineText without OutlTxt leave the text empty.
             var document = GaebHelper.ConvertGaebToGaebx83Doc(Gaeb("http://www.gaeb.de/GAEB_DA_XML/DA83/3.1", "3.1", "2009-12",
                 "<Remark ID=\"R_1\"><Description><CompleteText><DetailTxt/><OutlineText><OutlTxt><TextOutlTxt><p>Hinweis</p></TextOutlTxt></OutlTxt></OutlineText></CompleteText></Description></Remark>" +
                 "<Remark ID=\"R_2\"><Description><CompleteText><DetailTxt><Text><p>Hinweis</p></Text></DetailTxt><OutlineText/></CompleteText></Description></Remark>"));

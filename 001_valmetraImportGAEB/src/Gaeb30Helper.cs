@@ -2,6 +2,7 @@ using GAEB_DA_XML_3_0_8x;
 using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -42,11 +43,11 @@ namespace valmetra.Import.GAEB
             }
 
             // Sub-categories are added to the list before their parent, so this sort is what puts
-            // the output in position order. The sort compares strings, which only matches numeric
-            // order while every part is zero-padded to the same width.
+            // the output in position order. The sort compares runs of digits as numbers, so "20"
+            // comes before "100".
             return new GaebDocument()
             {
-                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo).ToArray()
+                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo, StringComparer.Create(CultureInfo.InvariantCulture, CompareOptions.NumericOrdering)).ToArray()
             };
         }
 
@@ -70,7 +71,7 @@ namespace valmetra.Import.GAEB
                 var createdGaebx83 = new GaebCategory()
                 {
                     Header = headerStringBuilder.ToString(),
-                    PosNo = existingPosNo + $"{Convert.ToInt32(boqCtgy.RNoPart.Value):00}"
+                    PosNo = existingPosNo + (int.TryParse(boqCtgy.RNoPart.Value, out var number) ? $"{number:00}" : boqCtgy.RNoPart.Value)
                 };
 
                 if (boqCtgy.BoQBody.Exists)
@@ -150,8 +151,12 @@ namespace valmetra.Import.GAEB
                 var longTextStringBuilder = new StringBuilder();
                 // The same HtmlDocument is loaded again for the short text below. Each text is
                 // read into its own builder before that reload.
-                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                if (description.DetailTxt.First.Text.First.Node != null)
+                {
+                    htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                    HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                }
+
                 longTextResultString = longTextStringBuilder.ToString();
             }
 
@@ -168,7 +173,7 @@ namespace valmetra.Import.GAEB
                 Type = "Item",
                 Einheit = tgItem.QU.First.Value,
                 Qty = tgItem.Qty.Exists ? tgItem.Qty.First.Value : decimal.Zero,
-                PosNo = existingPosNo + $"{Convert.ToInt32(tgItem.RNoPart.Value):00}",
+                PosNo = existingPosNo + (int.TryParse(tgItem.RNoPart.Value, out var number) ? $"{number:00}" : tgItem.RNoPart.Value),
                 Text = longTextResultString,
                 Shorttext = shortTextResultString
             };
@@ -214,8 +219,12 @@ namespace valmetra.Import.GAEB
             if (detailTextExists)
             {
                 var longTextStringBuilder = new StringBuilder();
-                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                if (description.DetailTxt.First.Text.First.Node != null)
+                {
+                    htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                    HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                }
+
                 longTextResultString = longTextStringBuilder.ToString();
             }
 

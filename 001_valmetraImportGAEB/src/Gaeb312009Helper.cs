@@ -2,6 +2,7 @@ using GAEB_DA_XML_3_1_2009_12;
 using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -41,11 +42,11 @@ namespace valmetra.Import.GAEB
                 ParseGaeb312009BoQCtgy(tgBoQ.BoQBody.First, returnList, string.Empty);
             }
 
-            // Children are added before their parents, so this string sort is what restores
-            // position order. It needs zero-padded parts to match numeric order.
+            // Children are added before their parents, so this sort is what restores
+            // position order. It compares runs of digits as numbers, so "20" comes before "100".
             return new GaebDocument()
             {
-                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo).ToArray()
+                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo, StringComparer.Create(CultureInfo.InvariantCulture, CompareOptions.NumericOrdering)).ToArray()
             };
         }
 
@@ -68,7 +69,7 @@ namespace valmetra.Import.GAEB
                 var createdGaebx83 = new GaebCategory()
                 {
                     Header = headerStringBuilder.ToString(),
-                    PosNo = existingPosNo + $"{Convert.ToInt32(boqCtgy.RNoPart.Value):00}"
+                    PosNo = existingPosNo + (int.TryParse(boqCtgy.RNoPart.Value, out var number) ? $"{number:00}" : boqCtgy.RNoPart.Value)
                 };
 
                 if (boqCtgy.BoQBody.Exists)
@@ -145,8 +146,12 @@ namespace valmetra.Import.GAEB
             if (detailTextExists)
             {
                 var longTextStringBuilder = new StringBuilder();
-                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                if (description.DetailTxt.First.Text.First.Node != null)
+                {
+                    htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                    HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                }
+
                 longTextResultString = longTextStringBuilder.ToString();
             }
 
@@ -163,7 +168,7 @@ namespace valmetra.Import.GAEB
                 Type = "Item",
                 Einheit = tgItem.QU.First.Value,
                 Qty = tgItem.Qty.Exists ? tgItem.Qty.First.Value : decimal.Zero,
-                PosNo = existingPosNo + $"{Convert.ToInt32(tgItem.RNoPart.Value):00}",
+                PosNo = existingPosNo + (int.TryParse(tgItem.RNoPart.Value, out var number) ? $"{number:00}" : tgItem.RNoPart.Value),
                 Text = longTextResultString.Replace(Environment.NewLine + Environment.NewLine, Environment.NewLine),
                 Shorttext = shortTextResultString
             };
@@ -175,8 +180,9 @@ namespace valmetra.Import.GAEB
         }
 
         /// <summary>
-        /// Unlike the item path, remarks here also check for a null Node. A text element that
-        /// exists but has no node then gives an empty text instead of a null dereference.
+        /// Unlike the item path, which checks only the long text, remarks here check both texts
+        /// for a null Node. A text element that exists but has no node then gives an empty text
+        /// instead of a null dereference.
         /// </summary>
         private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Remark(tgRemark tgRemark)
         {

@@ -2,6 +2,7 @@ using GAEB_DA_XML_3_1;
 using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -42,11 +43,10 @@ namespace valmetra.Import.GAEB
             }
 
             // Sub-categories are added before their parents, so this sort restores position order.
-            // It is a string sort and relies on every part being zero-padded, for example "02"
-            // before "10".
+            // It compares runs of digits as numbers, for example "20" before "100".
             return new GaebDocument()
             {
-                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo).ToArray()
+                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo, StringComparer.Create(CultureInfo.InvariantCulture, CompareOptions.NumericOrdering)).ToArray()
             };
         }
 
@@ -69,7 +69,7 @@ namespace valmetra.Import.GAEB
                 var createdGaebx83 = new GaebCategory()
                 {
                     Header = headerStringBuilder.ToString(),
-                    PosNo = existingPosNo + $"{Convert.ToInt32(boqCtgy.RNoPart.Value):00}"
+                    PosNo = existingPosNo + (int.TryParse(boqCtgy.RNoPart.Value, out var number) ? $"{number:00}" : boqCtgy.RNoPart.Value)
                 };
 
                 if (boqCtgy.BoQBody.Exists)
@@ -149,8 +149,12 @@ namespace valmetra.Import.GAEB
                 var longTextStringBuilder = new StringBuilder();
                 // The same HtmlDocument is reused for the short text. Each result is taken from
                 // its own builder before the next load.
-                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                if (description.DetailTxt.First.Text.First.Node != null)
+                {
+                    htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                    HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                }
+
                 longTextResultString = longTextStringBuilder.ToString();
             }
 
@@ -167,7 +171,7 @@ namespace valmetra.Import.GAEB
                 Type = "Item",
                 Einheit = tgItem.QU.First.Value,
                 Qty = tgItem.Qty.Exists ? tgItem.Qty.First.Value : decimal.Zero,
-                PosNo = existingPosNo + $"{Convert.ToInt32(tgItem.RNoPart.Value):00}",
+                PosNo = existingPosNo + (int.TryParse(tgItem.RNoPart.Value, out var number) ? $"{number:00}" : tgItem.RNoPart.Value),
                 Text = longTextResultString,
                 Shorttext = shortTextResultString
             };
@@ -213,8 +217,12 @@ namespace valmetra.Import.GAEB
             if (detailTextExists)
             {
                 var longTextStringBuilder = new StringBuilder();
-                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                if (description.DetailTxt.First.Text.First.Node != null)
+                {
+                    htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                    HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                }
+
                 longTextResultString = longTextStringBuilder.ToString();
             }
 

@@ -2,6 +2,7 @@ using GAEB_DA_XML_83_3_2_2013_10;
 using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -41,11 +42,11 @@ namespace valmetra.Import.GAEB
                 ParseGaeb32BoQCtgy(tgBoQ.BoQBody.First, returnList, string.Empty);
             }
 
-            // Children are added before their parents, so this string sort restores position
-            // order. It relies on zero-padded parts.
+            // Children are added before their parents, so this sort restores position
+            // order. It compares runs of digits as numbers, so "20" comes before "100".
             return new GaebDocument()
             {
-                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo).ToArray()
+                Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo, StringComparer.Create(CultureInfo.InvariantCulture, CompareOptions.NumericOrdering)).ToArray()
             };
         }
 
@@ -68,7 +69,7 @@ namespace valmetra.Import.GAEB
                 var createdGaebx83 = new GaebCategory()
                 {
                     Header = headerStringBuilder.ToString(),
-                    PosNo = existingPosNo + $"{Convert.ToInt32(boqCtgy.RNoPart.Value):00}"
+                    PosNo = existingPosNo + (int.TryParse(boqCtgy.RNoPart.Value, out var number) ? $"{number:00}" : boqCtgy.RNoPart.Value)
                 };
 
                 if (boqCtgy.BoQBody.Exists)
@@ -169,7 +170,7 @@ namespace valmetra.Import.GAEB
             {
                 Type = "Item",
                 Qty = tgItem.Qty.Exists ? tgItem.Qty.First.Value : decimal.Zero,
-                PosNo = existingPosNo + $"{Convert.ToInt32(tgItem.RNoPart.Value):00}",
+                PosNo = existingPosNo + (int.TryParse(tgItem.RNoPart.Value, out var number) ? $"{number:00}" : tgItem.RNoPart.Value),
                 Text = longTextResultString,
                 Shorttext = shortTextResultString
             };
@@ -222,8 +223,12 @@ namespace valmetra.Import.GAEB
             if (detailTextExists)
             {
                 var longTextStringBuilder = new StringBuilder();
-                htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                if (description.DetailTxt.First.Text.First.Node != null)
+                {
+                    htmlDescriptionHtmlDoc.LoadHtml(description.DetailTxt.First.Text.First.Node.InnerXml);
+                    HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, longTextStringBuilder);
+                }
+
                 longTextResultString = longTextStringBuilder.ToString();
             }
 

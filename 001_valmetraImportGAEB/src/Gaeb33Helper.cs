@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -40,9 +41,9 @@ namespace valmetra.Import.GAEB
             }
 
             // Subcategories are added before their parent, so this sort restores hierarchy order:
-            // "01" comes before "01.02". The comparison is the default string comparer, not
-            // numeric.
-            return new GaebDocument { Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo).ToArray() };
+            // "01" comes before "01.02". Runs of digits compare as numbers, so "20" comes before
+            // "100".
+            return new GaebDocument { Categories = returnList.OrderBy(gaebx83 => gaebx83.PosNo, StringComparer.Create(CultureInfo.InvariantCulture, CompareOptions.NumericOrdering)).ToArray() };
         }
 
         /// <summary>
@@ -57,9 +58,9 @@ namespace valmetra.Import.GAEB
                 var document = new HtmlDocument();
                 document.LoadHtml(category.LblTx.First.Node.InnerXml);
                 HtmlFormatHelper.ConvertContentTo(document.DocumentNode, description);
-                // Convert.ToInt32 throws on a non-numeric RNoPart. Values of 100 or more keep all
-                // three digits.
-                var gaebx83 = new GaebCategory { Header = description.ToString(), PosNo = existingPosNo + string.Format("{0:00}", Convert.ToInt32(category.RNoPart.Value)) };
+                // A numeric RNoPart is padded to two digits, and values of 100 or more keep all
+                // three; any other RNoPart is kept as it is.
+                var gaebx83 = new GaebCategory { Header = description.ToString(), PosNo = existingPosNo + (int.TryParse(category.RNoPart.Value, out var number) ? string.Format("{0:00}", number) : category.RNoPart.Value) };
                 if (category.BoQBody.Exists)
                 {
                     ParseGaeb33BoQCtgy(category.BoQBody.First, returnList, gaebx83.PosNo + ".");
@@ -149,7 +150,7 @@ namespace valmetra.Import.GAEB
             {
                 Type = "Item",
                 Qty = tgItem.Qty.Exists ? tgItem.Qty.First.Value : decimal.Zero,
-                PosNo = existingPosNo + string.Format("{0:00}", Convert.ToInt32(tgItem.RNoPart.Value)),
+                PosNo = existingPosNo + (int.TryParse(tgItem.RNoPart.Value, out var number) ? string.Format("{0:00}", number) : tgItem.RNoPart.Value),
                 Text = detailText,
                 Shorttext = shortText
             };
@@ -198,8 +199,12 @@ namespace valmetra.Import.GAEB
             if (existsDetailText)
             {
                 var detailBuilder = new StringBuilder();
-                document.LoadHtml(completeText.DetailTxt.First.Text.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(document.DocumentNode, detailBuilder);
+                if (completeText.DetailTxt.First.Text.First.Node != null)
+                {
+                    document.LoadHtml(completeText.DetailTxt.First.Text.First.Node.InnerXml);
+                    HtmlFormatHelper.ConvertContentTo(document.DocumentNode, detailBuilder);
+                }
+
                 detailText = detailBuilder.ToString();
             }
 

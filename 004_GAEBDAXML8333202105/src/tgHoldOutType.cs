@@ -1,7 +1,7 @@
 namespace GAEB_DA_XML_83_3_3_2021_05 {
 	/// <summary>
-	/// Equipment-use category wrapper; enum ordinals follow eBaseUseItem, eExtUseItem,
-	/// eRentUseItem, not the order of the comments above.
+	/// Equipment-use category wrapper; enum ordinals follow the schema's facet order, eBaseUseItem,
+	/// eExtUseItem, eRentUseItem.
 	/// </summary>
 	public class tgHoldOutType
 		: Altova.Xml.TypeBase {
@@ -26,8 +26,8 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 		{
 		}
 		#endregion // Constructors
-		// Enumeration eExtUseItem
 		// Enumeration eBaseUseItem
+		// Enumeration eExtUseItem
 		// Enumeration eRentUseItem
 		public enum EnumValues {
 			eBaseUseItem	= 0,
