@@ -88,7 +88,7 @@ namespace valmetra.Import.GAEB
                 {
                     // Items are numbered under this category's own number, for example "03.01."
                     // plus "05" gives "03.01.05".
-                    ParseGaeb312009BoQBody(boqBody, createdItems, createdGaebx83.PosNo + ".");
+                    ParseGaeb30BoQBody(boqBody, createdItems, createdGaebx83.PosNo + ".");
                 }
 
                 createdGaebx83.Gaebx38Items = createdItems.ToArray();
@@ -100,23 +100,23 @@ namespace valmetra.Import.GAEB
         /// <summary>
         /// Remarks are always listed before items, whatever their order was in the source file.
         /// </summary>
-        private static void ParseGaeb312009BoQBody(tgBoQBody tgBoQBody, List<Gaebx38Item> createdItems,
+        private static void ParseGaeb30BoQBody(tgBoQBody tgBoQBody, List<Gaebx38Item> createdItems,
             string existingPosNo)
         {
             var itemList = tgBoQBody.Itemlist.First;
 
             foreach (var tgRemark in itemList.Remark)
             {
-                createdItems.Add(CreateGaebx83ItemFromGaeb312009Remark(tgRemark));
+                createdItems.Add(CreateGaebx83ItemFromGaeb30Remark(tgRemark));
             }
 
             foreach (var tgItem in itemList.Item)
             {
-                createdItems.Add(CreateGaebx83ItemFromGaeb312009Item(tgItem, existingPosNo));
+                createdItems.Add(CreateGaebx83ItemFromGaeb30Item(tgItem, existingPosNo));
             }
         }
 
-        private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Item(tgItem tgItem, string existingPosNo)
+        private static Gaebx38Item CreateGaebx83ItemFromGaeb30Item(tgItem tgItem, string existingPosNo)
         {
             var description = tgItem.Description.First.CompleteText.First;
             var htmlDescriptionHtmlDoc = new HtmlDocument();
@@ -187,7 +187,7 @@ namespace valmetra.Import.GAEB
         /// <summary>
         /// Remarks get no PosNo, quantity or unit. Only the texts and OrderId are taken over.
         /// </summary>
-        private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Remark(tgRemark tgRemark)
+        private static Gaebx38Item CreateGaebx83ItemFromGaeb30Remark(tgRemark tgRemark)
         {
             var description = tgRemark.Description.First.CompleteText.First;
             var htmlDescriptionHtmlDoc = new HtmlDocument();

@@ -39,7 +39,7 @@ namespace valmetra.Import.GAEB
             {
                 // Top-level categories start with an empty prefix, so their numbers have no
                 // leading dot.
-                ParseGaeb312009BoQCtgy(tgBoQ.BoQBody.First, returnList, string.Empty);
+                ParseGaeb31BoQCtgy(tgBoQ.BoQBody.First, returnList, string.Empty);
             }
 
             // Sub-categories are added before their parents, so this sort restores position order.
@@ -54,7 +54,7 @@ namespace valmetra.Import.GAEB
         /// Flattens nested categories into returnList. existingPosNo is the parent number with a
         /// trailing dot.
         /// </summary>
-        private static void ParseGaeb312009BoQCtgy(tgBoQBody tgBoQ, List<GaebCategory> returnList, string existingPosNo)
+        private static void ParseGaeb31BoQCtgy(tgBoQBody tgBoQ, List<GaebCategory> returnList, string existingPosNo)
         {
             foreach (tgBoQCtgy boqCtgy in tgBoQ.BoQCtgy)
             {
@@ -76,7 +76,7 @@ namespace valmetra.Import.GAEB
                 {
                     // The recursion runs before the Add below, so children end up ahead of their
                     // parent until the final sort.
-                    ParseGaeb312009BoQCtgy(boqCtgy.BoQBody.First, returnList, createdGaebx83.PosNo + ".");
+                    ParseGaeb31BoQCtgy(boqCtgy.BoQBody.First, returnList, createdGaebx83.PosNo + ".");
                 }
 
                 var createdItems = new List<Gaebx38Item>();
@@ -86,7 +86,7 @@ namespace valmetra.Import.GAEB
                 {
                     // Item numbers extend the category number, for example "02." plus "04" gives
                     // "02.04".
-                    ParseGaeb312009BoQBody(boqBody, createdItems, createdGaebx83.PosNo + ".");
+                    ParseGaeb31BoQBody(boqBody, createdItems, createdGaebx83.PosNo + ".");
                 }
 
                 createdGaebx83.Gaebx38Items = createdItems.ToArray();
@@ -98,23 +98,23 @@ namespace valmetra.Import.GAEB
         /// <summary>
         /// Remarks are appended before items, so the original interleaving of the two is not kept.
         /// </summary>
-        private static void ParseGaeb312009BoQBody(tgBoQBody tgBoQBody, List<Gaebx38Item> createdItems,
+        private static void ParseGaeb31BoQBody(tgBoQBody tgBoQBody, List<Gaebx38Item> createdItems,
             string existingPosNo)
         {
             var itemList = tgBoQBody.Itemlist.First;
 
             foreach (var tgRemark in itemList.Remark)
             {
-                createdItems.Add(CreateGaebx83ItemFromGaeb312009Remark(tgRemark));
+                createdItems.Add(CreateGaebx83ItemFromGaeb31Remark(tgRemark));
             }
 
             foreach (var tgItem in itemList.Item)
             {
-                createdItems.Add(CreateGaebx83ItemFromGaeb312009Item(tgItem, existingPosNo));
+                createdItems.Add(CreateGaebx83ItemFromGaeb31Item(tgItem, existingPosNo));
             }
         }
 
-        private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Item(tgItem tgItem, string existingPosNo)
+        private static Gaebx38Item CreateGaebx83ItemFromGaeb31Item(tgItem tgItem, string existingPosNo)
         {
             var description = tgItem.Description.First.CompleteText.First;
             var htmlDescriptionHtmlDoc = new HtmlDocument();
@@ -185,7 +185,7 @@ namespace valmetra.Import.GAEB
         /// <summary>
         /// Remarks carry only texts and OrderId. PosNo, Qty and Einheit keep their defaults.
         /// </summary>
-        private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Remark(tgRemark tgRemark)
+        private static Gaebx38Item CreateGaebx83ItemFromGaeb31Remark(tgRemark tgRemark)
         {
             var description = tgRemark.Description.First.CompleteText.First;
             var htmlDescriptionHtmlDoc = new HtmlDocument();
