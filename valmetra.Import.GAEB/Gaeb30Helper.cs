@@ -55,10 +55,10 @@ namespace valmetra.Import.GAEB
         /// Flattens nested categories into returnList. existingPosNo is the parent number plus a
         /// trailing dot, so a depth of two gives "03.01".
         /// </summary>
-        private static void ParseBody(GAEB_DA_XML_3_0_8x.tgBoQBody tgBoQ, List<GaebCategory> returnList,
+        private static void ParseBody(GAEB_DA_XML_3_0_8x.tgBoQBody tgBoQBody, List<GaebCategory> returnList,
             string existingPosNo)
         {
-            foreach (tgBoQCtgy boqCtgy in tgBoQ.BoQCtgy)
+            foreach (tgBoQCtgy boqCtgy in tgBoQBody.BoQCtgy)
             {
                 var headerStringBuilder = new StringBuilder();
                 var htmlHeaderDoc = new HtmlDocument();
@@ -162,10 +162,10 @@ namespace valmetra.Import.GAEB
 
             if (outlineTextExists)
             {
-                var outlineTextExistsStringBuilder = new StringBuilder();
+                var shortTextStringBuilder = new StringBuilder();
                 htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
-                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, shortTextStringBuilder);
+                shortTextResultString = shortTextStringBuilder.ToString();
             }
 
             var returnValue = new Gaebx38Item()
@@ -230,10 +230,10 @@ namespace valmetra.Import.GAEB
 
             if (outlineTextExists)
             {
-                var outlineTextExistsStringBuilder = new StringBuilder();
+                var shortTextStringBuilder = new StringBuilder();
                 htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
-                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, shortTextStringBuilder);
+                shortTextResultString = shortTextStringBuilder.ToString();
             }
 
             var returnValue = new Gaebx38Item()

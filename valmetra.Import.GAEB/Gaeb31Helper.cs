@@ -54,9 +54,9 @@ namespace valmetra.Import.GAEB
         /// Flattens nested categories into returnList. existingPosNo is the parent number with a
         /// trailing dot.
         /// </summary>
-        private static void ParseGaeb31BoQCtgy(tgBoQBody tgBoQ, List<GaebCategory> returnList, string existingPosNo)
+        private static void ParseGaeb31BoQCtgy(tgBoQBody tgBoQBody, List<GaebCategory> returnList, string existingPosNo)
         {
-            foreach (tgBoQCtgy boqCtgy in tgBoQ.BoQCtgy)
+            foreach (tgBoQCtgy boqCtgy in tgBoQBody.BoQCtgy)
             {
                 var headerStringBuilder = new StringBuilder();
                 var htmlHeaderDoc = new HtmlDocument();
@@ -160,10 +160,10 @@ namespace valmetra.Import.GAEB
 
             if (outlineTextExists)
             {
-                var outlineTextExistsStringBuilder = new StringBuilder();
+                var shortTextStringBuilder = new StringBuilder();
                 htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
-                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, shortTextStringBuilder);
+                shortTextResultString = shortTextStringBuilder.ToString();
             }
 
             var returnValue = new Gaebx38Item()
@@ -228,10 +228,10 @@ namespace valmetra.Import.GAEB
 
             if (outlineTextExists)
             {
-                var outlineTextExistsStringBuilder = new StringBuilder();
+                var shortTextStringBuilder = new StringBuilder();
                 htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
-                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, shortTextStringBuilder);
+                shortTextResultString = shortTextStringBuilder.ToString();
             }
 
             var returnValue = new Gaebx38Item()

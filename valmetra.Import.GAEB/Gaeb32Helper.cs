@@ -54,9 +54,9 @@ namespace valmetra.Import.GAEB
         /// Flattens nested categories into returnList. existingPosNo is the parent number with a
         /// trailing dot.
         /// </summary>
-        private static void ParseGaeb32BoQCtgy(tgBoQBody first, List<GaebCategory> returnList, string existingPosNo)
+        private static void ParseGaeb32BoQCtgy(tgBoQBody tgBoQBody, List<GaebCategory> returnList, string existingPosNo)
         {
-            foreach (tgBoQCtgy boqCtgy in first.BoQCtgy)
+            foreach (tgBoQCtgy boqCtgy in tgBoQBody.BoQCtgy)
             {
                 var headerStringBuilder = new StringBuilder();
                 var htmlHeaderDoc = new HtmlDocument();
@@ -98,10 +98,10 @@ namespace valmetra.Import.GAEB
         /// <summary>
         /// Remarks are listed before items, whatever their order in the source file.
         /// </summary>
-        private static void ParseGaeb32BoQBody(tgBoQBody tgBoQBody1, List<Gaebx38Item> createdItems,
+        private static void ParseGaeb32BoQBody(tgBoQBody tgBoQBody, List<Gaebx38Item> createdItems,
             string existingPosNo)
         {
-            var itemList = tgBoQBody1.Itemlist.First;
+            var itemList = tgBoQBody.Itemlist.First;
 
             foreach (var tgRemark in itemList.Remark)
             {
@@ -160,10 +160,10 @@ namespace valmetra.Import.GAEB
 
             if (outlineTextExists)
             {
-                var outlineTextExistsStringBuilder = new StringBuilder();
+                var shortTextStringBuilder = new StringBuilder();
                 htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
-                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, shortTextStringBuilder);
+                shortTextResultString = shortTextStringBuilder.ToString();
             }
 
             var returnValue = new Gaebx38Item()
@@ -234,10 +234,10 @@ namespace valmetra.Import.GAEB
 
             if (outlineTextExists)
             {
-                var outlineTextExistsStringBuilder = new StringBuilder();
+                var shortTextStringBuilder = new StringBuilder();
                 htmlDescriptionHtmlDoc.LoadHtml(description.OutlineText.First.OutlTxt.First.Node.InnerXml);
-                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, outlineTextExistsStringBuilder);
-                shortTextResultString = outlineTextExistsStringBuilder.ToString();
+                HtmlFormatHelper.ConvertContentTo(htmlDescriptionHtmlDoc.DocumentNode, shortTextStringBuilder);
+                shortTextResultString = shortTextStringBuilder.ToString();
             }
 
             var returnValue = new Gaebx38Item()

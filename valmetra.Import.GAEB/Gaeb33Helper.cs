@@ -35,9 +35,9 @@ namespace valmetra.Import.GAEB
                 throw new InvalidDataException();
             }
 
-            foreach (tgBoQ boqCtgy in xmlDocument.GAEB.First.Award.First.BoQ)
+            foreach (tgBoQ tgBoQ in xmlDocument.GAEB.First.Award.First.BoQ)
             {
-                ParseGaeb33BoQCtgy(boqCtgy.BoQBody.First, returnList, string.Empty);
+                ParseGaeb33BoQCtgy(tgBoQ.BoQBody.First, returnList, string.Empty);
             }
 
             // Subcategories are added before their parent, so this sort restores hierarchy order:
@@ -50,9 +50,9 @@ namespace valmetra.Import.GAEB
         /// Recurses depth-first. Position numbers join two-digit parts with dots, e.g. RNoPart 1
         /// then 2 gives "01.02".
         /// </summary>
-        private static void ParseGaeb33BoQCtgy(tgBoQBody first, List<GaebCategory> returnList, string existingPosNo)
+        private static void ParseGaeb33BoQCtgy(tgBoQBody tgBoQBody, List<GaebCategory> returnList, string existingPosNo)
         {
-            foreach (tgBoQCtgy category in first.BoQCtgy)
+            foreach (tgBoQCtgy category in tgBoQBody.BoQCtgy)
             {
                 var description = new StringBuilder();
                 var document = new HtmlDocument();
@@ -82,9 +82,9 @@ namespace valmetra.Import.GAEB
         /// <summary>
         /// All remarks come before all items, whatever their order in the document.
         /// </summary>
-        private static void ParseGaeb33BoQBody(tgBoQBody tgBoQBody1, List<Gaebx38Item> createdItems, string existingPosNo)
+        private static void ParseGaeb33BoQBody(tgBoQBody tgBoQBody, List<Gaebx38Item> createdItems, string existingPosNo)
         {
-            var itemlist = tgBoQBody1.Itemlist.First;
+            var itemlist = tgBoQBody.Itemlist.First;
             foreach (tgRemark remark in itemlist.Remark)
             {
                 createdItems.Add(CreateGaebx83ItemFromGaeb33Remark(remark));
