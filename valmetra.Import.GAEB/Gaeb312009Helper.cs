@@ -187,7 +187,6 @@ namespace valmetra.Import.GAEB
         private static Gaebx38Item CreateGaebx83ItemFromGaeb312009Remark(tgRemark tgRemark)
         {
             var description = tgRemark.Description.First.CompleteText.First;
-            var returnValue = new Gaebx38Item();
             var htmlDescriptionHtmlDoc = new HtmlDocument();
 
             // Existiert der DetailText? (Auf detailtext.text.first.node == null prüfen)
@@ -244,9 +243,7 @@ namespace valmetra.Import.GAEB
                 shortTextResultString = shortTextStringBuilder.ToString();
             }
 
-            // The instance created above is replaced here, so only this initializer decides the
-            // remark's fields.
-            returnValue = new Gaebx38Item()
+            var returnValue = new Gaebx38Item()
             {
                 Type = "Remark",
                 Text = longTextResultString,

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using HtmlAgilityPack;
-using valmetra.Import.GAEB;
 using GAEB_DA_XML_83_3_3_2021_05;
 
 namespace valmetra.Import.GAEB

@@ -26,7 +26,7 @@ namespace valmetra.Import.GAEB
                 lines.RemoveAt(0);
             // Keeps trailing blanks from growing on each pass. Example: "a\r\n\r\n" splits to a,
             // blank, blank. Dropping one rebuilds "a\r\n\r\n".
-            if (lines.Count > 1 && string.IsNullOrWhiteSpace(lines[lines.Count - 1]) && lines.Count > 2 && string.IsNullOrWhiteSpace(lines[lines.Count - 2]))
+            if (lines.Count > 2 && string.IsNullOrWhiteSpace(lines[lines.Count - 1]) && string.IsNullOrWhiteSpace(lines[lines.Count - 2]))
                 lines.RemoveAt(lines.Count-2);
             builder.Clear();
             foreach (var line in lines)
