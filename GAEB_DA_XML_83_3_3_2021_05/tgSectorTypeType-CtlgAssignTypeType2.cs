@@ -11,7 +11,7 @@ using Altova.Xml;
 
 namespace GAEB_DA_XML_83_3_3_2021_05
 {
-	#region XIIIsectorType
+	#region tgSectorTypeType
 	/// <summary>
 	/// Wrapper over an element whose text is one of five sector values. EnumerationValue and Value
 	/// are two views of the same text.
@@ -128,11 +128,11 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Altova.Xml.XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new XmlQualifiedName("tgSectorType", "http://www.gaeb.de/GAEB_DA_XML/DA83/3.3"));
 		}
 	} // tgSectorTypeType implementation
-	#endregion XIIIsectorType
+	#endregion tgSectorTypeType
 
 
 
-	#region XIIIpreferredBidType
+	#region tgPrefBidTypeType
 	/// <summary>
 	/// Wrapper over an element whose text is one of six preferred-bidder values, read either as an
 	/// enum or as raw text.
@@ -237,11 +237,11 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Altova.Xml.XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new XmlQualifiedName("tgPrefBidType", "http://www.gaeb.de/GAEB_DA_XML/DA83/3.3"));
 		}
 	} // tgPrefBidTypeType implementation
-	#endregion XIIIpreferredBidType
+	#endregion tgPrefBidTypeType
 
 
 
-	#region XIIIsubcontracting
+	#region tgSCTypeType
 	/// <summary>
 	/// Wrapper over an element whose text is one of three subcontracting values, read either as an
 	/// enum or as raw text.
@@ -340,9 +340,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Altova.Xml.XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new XmlQualifiedName("tgSCType", "http://www.gaeb.de/GAEB_DA_XML/DA83/3.3"));
 		}
 	} // tgSCTypeType implementation
-	#endregion XIIIsubcontracting
+	#endregion tgSCTypeType
 
-	#region xIIIdaysUnitTypes
+	#region TypeOfDaysType
 	public class TypeOfDaysType : Altova.Xml.TypeBase {
 		#region StaticInfo
 		public static new Altova.Xml.Meta.SimpleType StaticInfo
@@ -375,9 +375,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Invalid = -1    // invalid value
 		};
 	} // TypeOfDaysType implementation
-	#endregion xIIIdaysUnitTypes
+	#endregion TypeOfDaysType
 
-	#region xIIICashDiscDaysType
+	#region CashDiscDaysType
 	/// <summary>
 	/// Adds no members of its own; it only rebinds the base wrapper to this type's metadata and
 	/// enumerator.
@@ -425,9 +425,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 		}
 
 	} // CashDiscDaysType implementation
-	#endregion xIIICashDiscDaysType
+	#endregion CashDiscDaysType
 
-	#region XIIIcheckNoteType
+	#region tgCheckNoteStateType
 	/// <summary>
 	/// Wrapper over an element whose text is one of three check-note states, read either as an enum
 	/// or as raw text.
@@ -528,9 +528,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Altova.Xml.XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new XmlQualifiedName("tgCheckNoteState", "http://www.gaeb.de/GAEB_DA_XML/DA83/3.3"));
 		}
 	} // tgCheckNoteStateType implementation
-	#endregion XIIIcheckNoteType
+	#endregion tgCheckNoteStateType
 
-	#region XIIInumberType
+	#region NumberType
 	public class NumberType : Altova.Xml.ElementType
 	{
 		#region StaticInfo
@@ -588,9 +588,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			}
 		}
 	} // NumberType implementation
-	#endregion XIIInumberType
+	#endregion NumberType
 
-	#region XIIInumberType2
+	#region NumberType2
 	/// <summary>
 	/// Simple type with no members or accessors. It only binds a node and exposes its static
 	/// metadata.
@@ -617,9 +617,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			
 		}
 	} // NumberType2 implementation
-	#endregion XIIInumberType2
+	#endregion NumberType2
 
-	#region XIIIctlgID
+	#region tgCtlgIDType
 	/// <summary>
 	/// Plain text wrapper with no enumeration, so any string is written as given.
 	/// </summary>
@@ -684,9 +684,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Altova.Xml.XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new XmlQualifiedName("tgCtlgID", "http://www.gaeb.de/GAEB_DA_XML/DA83/3.3"));
 		}
 	} // tgCtlgIDType implementation
-	#endregion XIIIctlgID
+	#endregion tgCtlgIDType
 
-	#region XIIIctlgID
+	#region tgCtlgTypeType
 	public class tgCtlgTypeType : Altova.Xml.ElementType
 	{
 		#region StaticInfo
@@ -748,9 +748,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Altova.Xml.XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new XmlQualifiedName("tgCtlgType", "http://www.gaeb.de/GAEB_DA_XML/DA83/3.3"));
 		}
 	} // tgCtlgTypeType implementation
-	#endregion XIIIctlgID
+	#endregion tgCtlgTypeType
 
-	#region XIIIctlgID
+	#region tgCtlgNameType
 	public class tgCtlgNameType : Altova.Xml.ElementType
 	{
 		#region StaticInfo
@@ -812,9 +812,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Altova.Xml.XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new XmlQualifiedName("tgCtlgName", "http://www.gaeb.de/GAEB_DA_XML/DA83/3.3"));
 		}
 	} // tgCtlgNameType implementation
-	#endregion XIIIctlgID
+	#endregion tgCtlgNameType
 
-	#region XIIIctlgAssignType
+	#region CtlgAssignTypeType
 	/// <summary>
 	/// Wrapper over an element whose text is one of five catalog assignment values. It has no
 	/// SetXsiType, unlike the other enumerated wrappers here.
@@ -909,9 +909,9 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Invalid = -1    // invalid value
 		};
 	} // CtlgAssignTypeType implementation
-	#endregion XIIIctlgAssignType
+	#endregion CtlgAssignTypeType
 
-	#region XIIIctlgAssignType2
+	#region CtlgAssignTypeType2
 	public class CtlgAssignTypeType2 : Altova.Xml.TypeBase {
 		#region StaticInfo
 		public static new Altova.Xml.Meta.SimpleType StaticInfo
@@ -946,6 +946,6 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			Invalid = -1    // invalid value
 		};
 	} // CtlgAssignTypeType2 implementation
-	#endregion XIIIctlgAssignType2
+	#endregion CtlgAssignTypeType2
 
 } // namespace GAEB_DA_XML_83_3_3_2021_05
