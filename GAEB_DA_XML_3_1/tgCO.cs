@@ -2,7 +2,7 @@ namespace GAEB_DA_XML_3_1 // targetNamespace: http://www.gaeb.de/GAEB_DA_XML/DA3
 {
 	
 	/// <summary>
-	/// Represent enumeration values of schema simple type <c>tgCONo</c>.
+	/// Represents schema simple type <c>tgCONo</c>.
 	/// </summary>
 	public class tgCONo : Altova.Xml.TypeBase
 	{
@@ -18,12 +18,11 @@ namespace GAEB_DA_XML_3_1 // targetNamespace: http://www.gaeb.de/GAEB_DA_XML/DA3
 		/// <summary>
 		/// Creates a new <c>tgCONo</c> using the given XML node.
 		/// </summary>
-		/// <param name="init">The XML node to initialize all values from. Possibly an instance of <c>Altova.Xml.XmlValidatingReader</c>.</param>
+		/// <param name="init">The XML node to initialize all values from.</param>
 		/// <remarks>
 		/// This constructor instantiates all members with their corresponding default values.
 		/// If an XML node is passed in, the members are then initialized with the values from that node.
 		/// </remarks>
-		/// <req id="Java-Constructors-1"/>
 		public tgCONo(System.Xml.XmlNode init) : base(init)
 		{
 			// Called after the base constructor has run, so any members added here would be
@@ -70,12 +69,11 @@ namespace GAEB_DA_XML_3_1 // targetNamespace: http://www.gaeb.de/GAEB_DA_XML/DA3
 		/// <summary>
 		/// Creates a new <c>tgCOPhase</c> using the given XML node.
 		/// </summary>
-		/// <param name="init">The XML node to initialize all values from. Possibly an instance of <c>Altova.Xml.XmlValidatingReader</c>.</param>
+		/// <param name="init">The XML node to initialize all values from.</param>
 		/// <remarks>
 		/// This constructor instantiates all members with their corresponding default values.
 		/// If an XML node is passed in, the members are then initialized with the values from that node.
 		/// </remarks>
-		/// <req id="Java-Constructors-1"/>
 		public tgCOPhase(System.Xml.XmlNode init) : base(init)
 		{
 			instantiateMembers();
@@ -122,12 +120,11 @@ namespace GAEB_DA_XML_3_1 // targetNamespace: http://www.gaeb.de/GAEB_DA_XML/DA3
 		/// <summary>
 		/// Creates a new <c>tgCOStatus</c> using the given XML node.
 		/// </summary>
-		/// <param name="init">The XML node to initialize all values from. Possibly an instance of <c>Altova.Xml.XmlValidatingReader</c>.</param>
+		/// <param name="init">The XML node to initialize all values from.</param>
 		/// <remarks>
 		/// This constructor instantiates all members with their corresponding default values.
 		/// If an XML node is passed in, the members are then initialized with the values from that node.
 		/// </remarks>
-		/// <req id="Java-Constructors-1"/>
 		public tgCOStatus(System.Xml.XmlNode init) : base(init)
 		{
 			instantiateMembers();
