@@ -37,7 +37,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgAward First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgAward(owner.GetElementFirst(info));
 					}
 				}
@@ -138,7 +138,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgBoQBody First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgBoQBody(owner.GetElementFirst(info));
 					}
 				}
@@ -294,7 +294,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgMLText First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgMLText(owner.GetElementFirst(info));
 					}
 				}
@@ -491,7 +491,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgDescription First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgDescription(owner.GetElementFirst(info));
 					}
 				}
@@ -537,7 +537,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgNormalizedString4Type First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgNormalizedString4Type(owner.GetElementFirst(info));
 					}
 				}
@@ -619,7 +619,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgDescription First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgDescription(owner.GetElementFirst(info));
 					}
 				}
@@ -662,7 +662,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgCompleteText First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgCompleteText(owner.GetElementFirst(info));
 					}
 				}
@@ -785,7 +785,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgFTextTC First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgFTextTC(owner.GetElementFirst(info));
 					}
 				}
@@ -828,7 +828,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgOutlTxt First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgOutlTxt(owner.GetElementFirst(info));
 					}
 				}
@@ -871,7 +871,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 				}
 				public tgMLText First {
 					get {
-						// Wraps a null node where there is no such element; check Exists first.
+						// Wraps a null node where there is no such element.
 						return new tgMLText(owner.GetElementFirst(info));
 					}
 				}

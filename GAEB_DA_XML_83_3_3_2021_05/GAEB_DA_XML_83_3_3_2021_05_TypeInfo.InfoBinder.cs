@@ -1,7 +1,7 @@
 namespace GAEB_DA_XML_83_3_3_2021_05
 {
 	/// <summary>
-	/// Provides the type infofor the types defined in the GAEB_DA_XML_83_3_3_2021_05 module.
+	/// Provides the type info for the types defined in the GAEB_DA_XML_83_3_3_2021_05 module.
 	/// </summary>
 	public partial class GAEB_DA_XML_83_3_3_2021_05_TypeInfo
 	{
