@@ -45,7 +45,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 		}
 
 		/// <summary>
-		/// The members follow the allowed values in alphabetical order, eIdentical before eN_A,
+		/// The members follow the allowed values in schema order, eIdentical before eN_A,
 		/// eModified and eNew, so the numbers give the position in that list and not any rank or
 		/// meaning.
 		/// </summary>

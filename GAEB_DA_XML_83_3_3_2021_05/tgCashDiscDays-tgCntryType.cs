@@ -102,7 +102,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 					// Only indices 0 to 2 map to a schema value; Invalid (-1) or any other
 					// out-of-range cast throws instead of writing a value.
 					if ((int)value >= 0 && (int)value < 3)
-						Altova.Xml.XmlTreeOperations.SetValue(owner.Node, info, (string)info.DataType.facets.Value[(int)value + 1].stringValue);
+						Altova.Xml.XmlTreeOperations.SetValue(owner.Node, info, info.DataType.facets.Value[(int)value + 1].stringValue);
 					else
 						throw new System.IndexOutOfRangeException();
 				}
@@ -163,7 +163,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 
 		#region Enumerator
 
-		internal new class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : Altova.Xml.EnumeratorBase
 		{
 			public Enumerator(System.Collections.IEnumerator inner) : base(inner) {}
 

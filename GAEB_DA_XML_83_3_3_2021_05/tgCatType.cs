@@ -18,7 +18,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			instantiateMembers();
 		}
 		
-		private new void instantiateMembers()
+		private void instantiateMembers()
 		{
 		}
 
@@ -67,7 +67,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 		}
 
 
-		internal new class Enumerator : EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator(System.Collections.IEnumerator inner) : base(inner) {}
 			public override object Current

@@ -533,7 +533,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05
 			#endregion
 
 
-			internal new class Enumerator : EnumeratorBase
+			internal class Enumerator : EnumeratorBase
 			{
 				public Enumerator( System.Collections.IEnumerator inner ) : base(inner)
 				{

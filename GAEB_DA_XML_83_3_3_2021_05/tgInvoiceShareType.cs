@@ -22,7 +22,7 @@ namespace GAEB_DA_XML_83_3_3_2021_05 {
 			
 			instantiateMembers();
 		}
-		private new void instantiateMembers () {
+		private void instantiateMembers () {
 		}
 
 		/// <summary>
